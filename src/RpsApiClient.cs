@@ -82,20 +82,17 @@ namespace Ixdalin.Intrusion.Rps.Client
         {
             Users = new Users(this);
             Activities = new Activities(this);
-            SerializationSettings = new JsonSerializerSettings
-            {
-                Formatting = Formatting.Indented,
-                DateFormatHandling = DateFormatHandling.IsoDateFormat,
-                DateTimeZoneHandling = DateTimeZoneHandling.Utc,
-                NullValueHandling = NullValueHandling.Ignore,
-                ReferenceLoopHandling = ReferenceLoopHandling.Serialize,
-                ContractResolver = new ReadOnlyJsonContractResolver(),
-                Converters = new List<JsonConverter>
-                    {
-                        new Iso8601TimeSpanConverter()
-                    }
-            };
-            DeserializationSettings = new JsonSerializerSettings
+            SerializationSettings = CreateJsonSettings();
+            SerializationSettings.Formatting = Formatting.Indented;
+            DeserializationSettings = CreateJsonSettings();
+        }
+
+        /// <summary>
+        /// The JSON settings that requests are written and replies read with.
+        /// </summary>
+        private static JsonSerializerSettings CreateJsonSettings()
+        {
+            return new JsonSerializerSettings
             {
                 DateFormatHandling = DateFormatHandling.IsoDateFormat,
                 DateTimeZoneHandling = DateTimeZoneHandling.Utc,
