@@ -87,7 +87,7 @@ namespace Ixdalin.Intrusion.Rps.Client.Internal
         /// </summary>
         private string GetHash(string username, string password)
         {
-            var sha256 = SHA256.Create();
+            using var sha256 = SHA256.Create();
             byte[] source = Encoding.UTF8.GetBytes($"{username}:{password}");
             return BitConverter.ToString(sha256.ComputeHash(source));
         }
