@@ -1,14 +1,11 @@
 using System;
 using System.Net.Http;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Ixdalin.Intrusion.Rps.Client.Internal;
 using Microsoft.Rest;
 
 namespace Ixdalin.Intrusion.Rps.Client
 {
-    using System.Threading.Tasks;
-
     /// <summary>
     /// Builds an API client from options. The work is synchronous and is returned as an already
     /// completed task.
