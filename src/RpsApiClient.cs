@@ -191,7 +191,7 @@ namespace Ixdalin.Intrusion.Rps.Client
             HttpStatusCode _statusCode = _httpResponse.StatusCode;
             cancellationToken.ThrowIfCancellationRequested();
             string _responseContent = _httpResponse.Content == null ? string.Empty : await _httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
-            if ((int)_statusCode != 200)
+            if (_statusCode != HttpStatusCode.OK)
             {
                 var ex = new HttpOperationException(string.Format("Operation returned an invalid status code '{0}'", _statusCode));
                 ex.Request = new HttpRequestMessageWrapper(_httpRequest, _requestContent);
